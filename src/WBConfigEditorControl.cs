@@ -2,11 +2,11 @@ using System;
 using System.Windows.Forms;
 
 using Agilent.Analytical.GC7890.GCModel;
-using WS7890 = Agilent.Analytical.WS7890.Client;
 using Agilent.Analytical.GC7890; 
 
 namespace Agilent.Analytical.GC7890.Als
 {
+    using WS7890 = Agilent.Analytical.WS7890.Client;
     public class WBConfigEditorControl : GCComponentEditor
     {
         #region Private fields
