@@ -561,7 +561,7 @@ namespace Agilent.Analytical.GC7890.Als
 
         private void radioOverlapTimeBefore_CheckedChanged(object sender, EventArgs e)
         {
-
+            EnableOverlapText();
         }
 
         /// <summary>

@@ -4,6 +4,9 @@ using System.Xml.Serialization;
 
 using Agilent.Analytical.GC7890.GCModel;
 
+// The pages are Windows Forms controls: one test at a time, on one thread.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Agilent.Analytical.GC7890.Als.Tests
 {
     /// <summary>
@@ -25,6 +28,24 @@ namespace Agilent.Analytical.GC7890.Als.Tests
             form.Controls.Add(page);
             form.Show();
             return page;
+        }
+
+        /// <summary>
+        /// Shows the tray editor as a method editor does.
+        /// </summary>
+        public static WBExpandedTrayMethodEditorControl MethodEditor(GasChromatograph gc)
+        {
+            WBExpandedTrayMethodEditorControl tray = Show(new WBExpandedTrayMethodEditorControl(
+                gc.ALS.AlsVariableConfiguration.Tray, gc.ALS.AlsConfiguration.Tray));
+            tray.Supplement = gc.ContextualMethod.supplement;
+            tray.RefreshUI(gc);
+            tray.ShowInjectionSources(gc);
+            return tray;
+        }
+
+        public static void Type(Control page, string name, string text)
+        {
+            Find<Control>(page, name).Text = text;
         }
 
         public static T Find<T>(Control page, string name) where T : Control
