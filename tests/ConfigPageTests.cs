@@ -11,8 +11,7 @@ namespace Agilent.Analytical.GC7890.Als.Tests
         [Fact]
         public void BuildsATowerEditorForEachInjectorPresentAndTheTrayEditor()
         {
-            WBConfigEditorControl page = Host.Show(new WBConfigEditorControl());
-            page.GC = Host.Load();
+            WBConfigEditorControl page = Host.ConfigPage(Host.Load());
 
             Control panel = Host.Find<Control>(page, "pnlALSConfig");
             Assert.Equal(2, panel.Controls.OfType<AlsTowerConfigEditorControl>().Count());
@@ -36,8 +35,7 @@ namespace Agilent.Analytical.GC7890.Als.Tests
         public void ExtractWritesTheTowerAndTrayValuesBack()
         {
             GasChromatograph gc = Host.Load();
-            WBConfigEditorControl page = Host.Show(new WBConfigEditorControl());
-            page.GC = gc;
+            WBConfigEditorControl page = Host.ConfigPage(gc);
 
             Control[] syringes = page.Controls.Find("txtSyringeSize", true);
             syringes[0].Text = "50";
@@ -53,8 +51,7 @@ namespace Agilent.Analytical.GC7890.Als.Tests
         [Fact]
         public void ATowerBelowTheSyringeMinimumFailsValidation()
         {
-            WBConfigEditorControl page = Host.Show(new WBConfigEditorControl());
-            page.GC = Host.Load();
+            WBConfigEditorControl page = Host.ConfigPage(Host.Load());
             Assert.True(page.ValidateChildren());
 
             page.Controls.Find("txtSyringeSize", true)[1].Text = "0.5";
@@ -64,8 +61,7 @@ namespace Agilent.Analytical.GC7890.Als.Tests
         [Fact]
         public void ANullOrIncompleteModelLeavesThePageAsItWas()
         {
-            WBConfigEditorControl page = Host.Show(new WBConfigEditorControl());
-            page.GC = Host.Load();
+            WBConfigEditorControl page = Host.ConfigPage(Host.Load());
             Control panel = Host.Find<Control>(page, "pnlALSConfig");
             Control[] editors = panel.Controls.Cast<Control>().ToArray();
 

@@ -30,6 +30,13 @@ namespace Agilent.Analytical.GC7890.Als.Tests
             return page;
         }
 
+        public static WBConfigEditorControl ConfigPage(GasChromatograph gc)
+        {
+            WBConfigEditorControl page = Show(new WBConfigEditorControl());
+            page.GC = gc;
+            return page;
+        }
+
         /// <summary>
         /// Shows the tray editor as a method editor does.
         /// </summary>

@@ -9,13 +9,6 @@ namespace Agilent.Analytical.GC7890.Als.Tests
 {
     public class TrayEditorTests
     {
-        private static WBConfigEditorControl ConfigPage(GasChromatograph gc)
-        {
-            WBConfigEditorControl page = Host.Show(new WBConfigEditorControl());
-            page.GC = gc;
-            return page;
-        }
-
         private static string Text(Control page, string name)
         {
             return Host.Find<Control>(page, name).Text;
@@ -29,7 +22,7 @@ namespace Agilent.Analytical.GC7890.Als.Tests
         [Fact]
         public void LoadsBarcodeOptionsTrayMethodCoolerAndHeater()
         {
-            WBConfigEditorControl page = ConfigPage(Host.Load());
+            WBConfigEditorControl page = Host.ConfigPage(Host.Load());
 
             ComboBox symbology = Host.Find<ComboBox>(page, "cbo_BCROptions");
             Assert.Equal(10, symbology.Items.Count);
@@ -52,7 +45,7 @@ namespace Agilent.Analytical.GC7890.Als.Tests
         {
             GasChromatograph gc = Host.Load();
             gc.ALS.AlsConfiguration.Tray.BCRPresent = false;
-            WBConfigEditorControl page = ConfigPage(gc);
+            WBConfigEditorControl page = Host.ConfigPage(gc);
 
             Assert.False(Host.Find<Control>(page, "grpBCROptions").Enabled);
             Assert.False(Host.Find<Control>(page, "groupBarcode").Enabled);
@@ -67,7 +60,7 @@ namespace Agilent.Analytical.GC7890.Als.Tests
         public void ExtractWritesTrayMethodBarcodeOptionsCoolerAndHeaters()
         {
             GasChromatograph gc = Host.Load();
-            WBConfigEditorControl page = ConfigPage(gc);
+            WBConfigEditorControl page = Host.ConfigPage(gc);
 
             Host.Find<ComboBox>(page, "cbo_BCROptions").SelectedIndex = 9;
             Host.Find<CheckBox>(page, "chkEnableBarcodeChecksum").Checked = false;
@@ -117,7 +110,7 @@ namespace Agilent.Analytical.GC7890.Als.Tests
             GasChromatograph gc = Host.Load();
             gc.ALS.AlsVariableConfiguration.Tray.PeltierCooler = null;
             gc.ALS.AlsVariableConfiguration.Tray.BarcodeHeaterOffsetTempSpecified = false;
-            WBConfigEditorControl page = ConfigPage(gc);
+            WBConfigEditorControl page = Host.ConfigPage(gc);
 
             Assert.False(Host.Find<Control>(page, "PeltierGroupBox").Visible);
             Assert.False(Host.Find<Control>(page, "textBCRTempOffset").Visible);
