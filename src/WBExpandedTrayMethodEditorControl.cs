@@ -395,7 +395,7 @@ namespace Agilent.Analytical.GC7890.Als
                 gc.ContextualMethod.supplement.overlappedInjectionDelay = qtyProvider.GetRawValue(textOverlapDelayAfter);
             }
             // Tray Method Settings...
-            if (gc.SamplerConfiguration.Tray.BCRPresent)
+            if (gc.SamplerConfiguration.Tray != null && gc.SamplerConfiguration.Tray.BCRPresent)
             {
                 // Tray method values are only written when a reader is configured. Otherwise they
                 // keep what RefreshUI loaded.
@@ -413,8 +413,19 @@ namespace Agilent.Analytical.GC7890.Als
 
             }
             // Tray Design Settings...
+            ALSVariableInfoTray alsTrayInfo = null;
+            // Reading Tray can throw for an ALS without a tray. A null result skips the tray
+            // design, cooler and rack heater blocks below.
+            try
+            {
+                alsTrayInfo = gc.ALS.AlsVariableConfiguration.Tray;
+            }
+            catch (Exception ex) // ALS const not valid whehn GC client connected to ALS with no tray
+            {
+                Debug.WriteLine(ex);
+            }
 
-            ALSVariableInfoTray variableTrayInfo = gc.ALS.AlsVariableConfiguration.Tray;
+            ALSVariableInfoTray variableTrayInfo = alsTrayInfo;
             if (variableTrayInfo != null)
             {
                 // This uses the fixed config captured in the constructor, not
@@ -448,17 +459,6 @@ namespace Agilent.Analytical.GC7890.Als
                 }
             }
             //Tray Type settings - handle the case where the cooler options may not be present
-            ALSVariableInfoTray alsTrayInfo = null;
-            // Reading Tray can throw for an ALS without a tray. A null result skips the cooler
-            // block below.
-            try
-            {
-                alsTrayInfo = gc.ALS.AlsVariableConfiguration.Tray;
-            }
-            catch (Exception ex) // ALS const not valid whehn GC client connected to ALS with no tray
-            {
-                Debug.WriteLine(ex);
-            }
             AuxHeater heater = gc.AuxAt(0);
             // Cooler values are only written back when the tray reports a Peltier cooler, matching
             // when RefreshUI shows that group.
@@ -469,14 +469,14 @@ namespace Agilent.Analytical.GC7890.Als
                 alsTrayInfo.PeltierCooler.Setpoint = qtyProvider.GetRawValue(PeltierCoolerStpt);
                 alsTrayInfo.PeltierCooler.OffsetTemp = qtyProvider.GetRawValue(PeltierCoolerOffset);
             }
-            // The rack heater is written whenever aux heater 0 exists, even without a Peltier
-            // cooler. The offset and setpoint are always copied, and the checkbox only decides the
-            // Specified flag and the heater State.
-            if (heater != null)
+            // The rack heater is written whenever the tray and aux heater 0 exist, even without a
+            // Peltier cooler. The offset and setpoint are always copied, and the checkbox only
+            // decides the Specified flag and the heater State.
+            if (heater != null && alsTrayInfo != null)
             {
                 //Heater group
-                gc.ALS.AlsVariableConfiguration.Tray.RackHeaterOffsetTempSpecified = PeltierHeaterEnabled.Checked;
-                gc.ALS.AlsVariableConfiguration.Tray.RackHeaterOffsetTemp = qtyProvider.GetRawValue(PeltierHeaterOffset);
+                alsTrayInfo.RackHeaterOffsetTempSpecified = PeltierHeaterEnabled.Checked;
+                alsTrayInfo.RackHeaterOffsetTemp = qtyProvider.GetRawValue(PeltierHeaterOffset);
                 heater.MethodAuxT.Temperature.InitialValue =qtyProvider.GetRawValue( PeltierHeaterStpt );
                 if ( ! PeltierHeaterEnabled.Checked )
                 {

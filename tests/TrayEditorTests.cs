@@ -121,6 +121,26 @@ namespace Agilent.Analytical.GC7890.Als.Tests
         }
 
         [Fact]
+        public void ExtractForAnAlsWithoutATrayStoresTheMethodAndLeavesTheHeater()
+        {
+            GasChromatograph gc = Host.Load();
+            gc.ALS.AlsConfiguration.Tray = null;
+            gc.ALS.AlsVariableConfiguration.Tray = null;
+            gc.SamplerMethod.Tray = null;
+            WBExpandedTrayMethodEditorControl tray = Host.MethodEditor(gc);
+            Host.Find<ListBox>(tray, "lstSources").SelectedIndex = 0;
+            tray.Extract(gc);
+            Assert.Equal("FRONT", gc.ContextualMethod.supplement.InjectorID);
+            Assert.Equal(35, gc.AuxAt(0).MethodAuxT.Temperature.InitialValue);
+            Assert.Equal(OnOffState.On, gc.AuxAt(0).MethodAuxT.Temperature.State);
+
+            // Where reading the tray throws.
+            gc.ALS.AlsVariableConfiguration = null;
+            tray.Extract(gc);
+            Assert.Equal(35, gc.AuxAt(0).MethodAuxT.Temperature.InitialValue);
+        }
+
+        [Fact]
         public void ListsInjectionSourcesSelectsTheReferencedOneAndStoresTheChoice()
         {
             GasChromatograph gc = Host.Load();
