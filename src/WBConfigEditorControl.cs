@@ -31,8 +31,14 @@ namespace Agilent.Analytical.GC7890.Als
         private void SetEditor()
         {
             // Clearing first keeps a repeated GC assignment from stacking duplicate editors in the
-            // panel.
+            // panel. The editors removed are disposed, and the tray editor is forgotten until one
+            // is built for this model.
+            for (int i = pnlALSConfig.Controls.Count - 1; i >= 0; --i)
+            {
+                pnlALSConfig.Controls[i].Dispose();
+            }
             pnlALSConfig.Controls.Clear();
+            TrayMethodConfigControl = null;
            
             lblNoInjectorsInstalled.Visible = false;
 
