@@ -18,12 +18,12 @@ namespace Agilent.Analytical.GC7890.Als
         private MethodSupplement m_methodSupplement;
 
         /// <summary>
-        /// When m_varConfig is non-null, m_fixedTrayConfig must also be non-null, because
+        /// When varConfig is non-null, fixedTrayConfig must also be non-null, because
         /// BCRPresent is read from it without a check.
         /// </summary>
         public WBExpandedTrayMethodEditorControl(
-            ALSVariableInfoTray m_varConfig,
-            ALSTrayInfo m_fixedTrayConfig
+            ALSVariableInfoTray varConfig,
+            ALSTrayInfo fixedTrayConfig
             )
         {
             InitializeComponent();
@@ -36,15 +36,15 @@ namespace Agilent.Analytical.GC7890.Als
             Agilent.Analytical.GC7890.Utility.ReorderControls(this);
 
             // this is part of the Variable Config information
-            this.Tag = m_varConfig;
-            m_fixedConfig = m_fixedTrayConfig;
+            this.Tag = varConfig;
+            m_fixedConfig = fixedTrayConfig;
 
             // Initialize form per config data:
             // Tray Type configuration settings
-            if (m_varConfig != null)
+            if (varConfig != null)
             {
                 //Enable/display options:
-                if (m_fixedTrayConfig.BCRPresent == true)
+                if (fixedTrayConfig.BCRPresent == true)
                 {
                     // initialized barcode options
                     cbo_BCROptions.Items.Clear();
@@ -62,11 +62,11 @@ namespace Agilent.Analytical.GC7890.Als
                     cbo_BCROptions.Items.Add(i18N.BCR_UPCE);
 
                     //barcode symbol
-                    cbo_BCROptions.SelectedIndex = (int)m_varConfig.BarcodeReader.BCRSymbol;
+                    cbo_BCROptions.SelectedIndex = (int)varConfig.BarcodeReader.BCRSymbol;
                     //Barcode options were stored as separate properties but should be
                     // done as Flag options. Late duck point for implementation and backward
                     // compatiblity so here is a workaround.
-                    if (m_varConfig.BarcodeReader.EnableChecksum == OnOffState.On)
+                    if (varConfig.BarcodeReader.EnableChecksum == OnOffState.On)
                     {
                         chkEnableBarcodeChecksum.Checked = true;
                     }
