@@ -220,7 +220,6 @@ namespace Agilent.Analytical.GC7890.Als
             {
                 if (alsCtrl.Tray != null)
                 {
-                    TrayMethod = alsCtrl.Tray;
                     TrayMethod = alsCtrl.Tray; //starting point for this form (and extensions from MethodSupplement)                                               
                 }
             }
