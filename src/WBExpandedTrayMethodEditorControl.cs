@@ -424,8 +424,7 @@ namespace Agilent.Analytical.GC7890.Als
                 Debug.WriteLine(ex);
             }
 
-            ALSVariableInfoTray variableTrayInfo = alsTrayInfo;
-            if (variableTrayInfo != null)
+            if (alsTrayInfo != null)
             {
                 // This uses the fixed config captured in the constructor, not
                 // gc.SamplerConfiguration. The symbology index is cast directly to
@@ -433,18 +432,18 @@ namespace Agilent.Analytical.GC7890.Als
                 if (m_fixedConfig.BCRPresent == true)
                 {
                     //Barcode Symbolgy
-                    variableTrayInfo.BarcodeReader.BCRSymbol = (ALSBarcodeSymEnum)cbo_BCROptions.SelectedIndex;
+                    alsTrayInfo.BarcodeReader.BCRSymbol = (ALSBarcodeSymEnum)cbo_BCROptions.SelectedIndex;
 
                     // Barcode options were stored as separate properties but should be
                     // done as Flag options. Late duck point for implementation and backward
                     // compatiblity so here is a workaround.
                     if (chkEnableBarcodeChecksum.Checked == true)
                     {
-                        variableTrayInfo.BarcodeReader.EnableChecksum = OnOffState.On;
+                        alsTrayInfo.BarcodeReader.EnableChecksum = OnOffState.On;
                     }
                     else
                     {
-                        variableTrayInfo.BarcodeReader.EnableChecksum = OnOffState.Off;
+                        alsTrayInfo.BarcodeReader.EnableChecksum = OnOffState.Off;
                     }
 
                     // Enabled reads false while groupBarcode is disabled, and Visible reads false
@@ -453,7 +452,7 @@ namespace Agilent.Analytical.GC7890.Als
                     if (textBCRTempOffset.Visible && textBCRTempOffset.Enabled)
                     {
                         // This value is stored in variable configuration
-                        variableTrayInfo.BarcodeHeaterOffsetTemp = qtyProvider.GetRawValue(textBCRTempOffset);
+                        alsTrayInfo.BarcodeHeaterOffsetTemp = qtyProvider.GetRawValue(textBCRTempOffset);
                     }
                 }
             }
